@@ -10,8 +10,8 @@ namespace LoginControl {
         private System.Windows.Forms.Label usuariLabel;
         private System.Windows.Forms.Label clauLabel;
         private System.Windows.Forms.TextBox usuariText;
-        private System.Windows.Forms.TextBox clauText;
-        private System.Windows.Forms.Button entrarButton;
+        public System.Windows.Forms.TextBox clauText;
+        public System.Windows.Forms.Button entrarButton;
         private System.Windows.Forms.ErrorProvider entrarError;
         
         /// <summary>
@@ -148,6 +148,9 @@ namespace LoginControl {
         public string Clau {
             set {
                 this.clauText.Text = value;
+            }
+            get {
+                return this.clauText.Text;
             }
         }
 

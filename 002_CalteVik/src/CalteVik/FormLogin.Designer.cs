@@ -37,14 +37,14 @@ namespace CalteVik
             this.entradaControl.EntrarButtonText = "Entrar";
             this.entradaControl.Location = new System.Drawing.Point(12, 12);
             this.entradaControl.Name = "entradaControl";
-            this.entradaControl.Size = new System.Drawing.Size(198, 73);
+            this.entradaControl.Size = new System.Drawing.Size(240, 106);
             this.entradaControl.TabIndex = 0;
             // 
             // FormLogin
             // 
             this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 13F);
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
-            this.ClientSize = new System.Drawing.Size(219, 97);
+            this.ClientSize = new System.Drawing.Size(264, 130);
             this.ControlBox = false;
             this.Controls.Add(this.entradaControl);
             this.Cursor = System.Windows.Forms.Cursors.Arrow;

@@ -11,7 +11,7 @@ namespace CalteVik
         /// </summary>
         public static BD baseDatos = null; //Esta classa es la que volem utilitzar per comunicarnos amb el SGBD
         /// <summary>
-        /// Set elsewhere, presumably by FormGestio, and read here to allow only one management
+        /// Set by FormGestio while it is open, and read here to allow only one management
         /// window at a time.
         /// </summary>
         public static bool finestraOberta = false; //Controla que hi hagi alguna finestra de gestió de dades oberta, evitant així confussions amb combinacions
@@ -30,8 +30,8 @@ namespace CalteVik
             baseDatos = new BaseDatosNamespace.BD("root", "", "localhost", "immobiliaria");
             baseDatos.conecta();
 
-            // The menu stays disabled until something outside this form enables it again,
-            // presumably after login or when FormGestio closes.
+            // The menu stays disabled until FormLogin enables it again after login, as FormGestio
+            // does when it closes.
             this.menuStrip1.Enabled = false;
 
             FormLogin p = new FormLogin();

@@ -1,0 +1,67 @@
+using System.IO;
+using System.Linq;
+using System.Windows.Forms;
+using BaseDatosNamespace;
+using CalteVik;
+using MySql.Data.MySqlClient;
+using Xunit;
+
+[assembly: CollectionBehavior(DisableTestParallelization = true)]
+
+/// <summary>
+/// Base de dades pròpia de les proves, creada de nou amb l'esquema del programa, i la finestra
+/// principal tal com l'obre el programa.
+/// </summary>
+static class Proves
+{
+    const string BASE = "immobiliaria_proves";
+
+    public static BD baseNova()
+    {
+        string esquema = File.ReadAllText("immobiliaria.sql").Replace("immobiliaria", BASE);
+        using (MySqlConnection connexio = new MySqlConnection("server=localhost;uid=root"))
+        {
+            connexio.Open();
+            new MySqlCommand("DROP DATABASE IF EXISTS " + BASE + ";" + esquema, connexio).ExecuteNonQuery();
+        }
+        return new BD("root", "", "localhost", BASE);
+    }
+
+    /// <summary>
+    /// Obre FormPrincipal (que obre el login), hi posa la base de les proves amb les dades donades
+    /// i entra amb la clau donada.
+    /// </summary>
+    public static FormPrincipal obrePrincipal(string clau, string dades = null)
+    {
+        FormPrincipal principal = new FormPrincipal();
+        principal.Show();
+        FormPrincipal.baseDatos.desconecta();
+        FormPrincipal.baseDatos = baseNova();
+        FormPrincipal.baseDatos.conecta();
+        if (dades != null) FormPrincipal.baseDatos.modificacion(dades);
+        LoginControl.LoginControl control = (LoginControl.LoginControl)login(principal).Controls[0];
+        control.Clau = clau;
+        control.entrarButton.PerformClick();
+        return principal;
+    }
+
+    public static FormLogin login(FormPrincipal principal)
+    {
+        return principal.MdiChildren.OfType<FormLogin>().Single();
+    }
+
+    /// <summary>
+    /// Prem l'opció del menú que indica el camí de noms, per exemple "localsToolStripMenuItem", "oficinesToolStripMenuItem".
+    /// </summary>
+    public static void clica(FormPrincipal principal, params string[] cami)
+    {
+        ToolStripItemCollection items = principal.menuStrip1.Items;
+        ToolStripMenuItem item = null;
+        foreach (string nom in cami)
+        {
+            item = (ToolStripMenuItem)items[nom];
+            items = item.DropDownItems;
+        }
+        item.PerformClick();
+    }
+}
