@@ -18,10 +18,13 @@ namespace CalteVik
             { "clientsEmpreses", "SELECT id, nom FROM clients WHERE tipus = 'empresa'" },
             { "clientsParticulars", "SELECT id, nom FROM clients WHERE tipus = 'particular'" },
             { "comptes", "SELECT nom FROM comptes" },
-            { "contractesVigents", CONTRACTES + " WHERE c.dataFi >= CURDATE()" },
-            { "contractesAcabats", CONTRACTES + " WHERE c.dataFi < CURDATE()" },
+            { "contractesVigents", CONTRACTES + " WHERE " + VIGENT },
+            { "contractesAcabats", CONTRACTES + " WHERE NOT " + VIGENT },
             { "contractesTots", CONTRACTES }
         };
+
+        //Un contracte és vigent mentre no ha passat la seva dataFi.
+        private const string VIGENT = "c.dataFi >= CURDATE()";
 
         private const string CONTRACTES = "SELECT c.id, l.adreca AS local, cl.nom AS client, c.dataInici, c.dataFi"
             + " FROM contractes c JOIN locals l ON l.id = c.local JOIN clients cl ON cl.id = c.client";
@@ -39,12 +42,15 @@ namespace CalteVik
             { "bm", "l.tipus = 'bm'" }
         };
 
-        //Part de l'opció de locals després del '_': un local està alquilat mentre té un contracte vigent.
+        //Un local està alquilat mentre té un contracte vigent.
+        private const string ALQUILAT = "EXISTS (SELECT * FROM contractes c WHERE c.local = l.id AND " + VIGENT + ")";
+
+        //Part de l'opció de locals després del '_'.
         private static readonly Dictionary<string, string> filtresLocals = new Dictionary<string, string>
         {
             { "tots", "" },
-            { "lliures", " AND NOT EXISTS (SELECT * FROM contractes c WHERE c.local = l.id AND c.dataFi >= CURDATE())" },
-            { "alquilats", " AND EXISTS (SELECT * FROM contractes c WHERE c.local = l.id AND c.dataFi >= CURDATE())" }
+            { "lliures", " AND NOT " + ALQUILAT },
+            { "alquilats", " AND " + ALQUILAT }
         };
 
         private string opcioMenu;
