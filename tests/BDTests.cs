@@ -32,6 +32,13 @@ public class BDTests
         Assert.Equal("Pau", taula.Rows[0]["nom"]);
         Assert.Equal(2, bd.consultaDataSetMultiple("SELECT * FROM comptes; SELECT * FROM personal").Tables["miDataSet1"].Rows.Count);
 
+        // Amb el lector d'una consulta encara obert, modificacion el tanca i s'executa.
+        bd.consulta("SELECT nom FROM comptes");
+        Assert.Equal(1, bd.modificacion("INSERT INTO clients (nom, tipus) VALUES ('Pere', 'empresa')"));
+        // Un int i un NULL també es converteixen a long.
+        Assert.Equal(1, bd.consultaScalar("SELECT MAX(id) FROM clients"));
+        Assert.Equal(0, bd.consultaScalar("SELECT MAX(id) FROM locals"));
+
         Assert.True(bd.desconecta());
         Assert.False(bd.getConectado());
         Assert.Null(bd.consulta("SELECT * FROM comptes"));

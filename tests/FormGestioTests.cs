@@ -87,9 +87,14 @@ public class FormGestioTests
     {
         Proves.clica(principal, "localsToolStripMenuItem", "immoblesToolStripMenuItem");
         ((Button)gestio().Controls["exportaXMLButton"]).PerformClick();
-        string xml = principal.MdiChildren.OfType<FormXML>().Single().XML;
+        FormXML formXML = principal.MdiChildren.OfType<FormXML>().Single();
+        string xml = formXML.XML;
         Assert.Contains("<adreca>Immoble</adreca>", xml);
         Assert.DoesNotContain("Alquilat", xml);
+
+        // Sense text seleccionat, copiar el seleccionat no fa res.
+        ((TextBox)formXML.Controls["XMLtextBox"]).Select(0, 0);
+        ((Button)formXML.Controls["copiaSeleccionatButton"]).PerformClick();
         principal.Close();
     }
 }

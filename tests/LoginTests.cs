@@ -8,6 +8,8 @@ public class LoginTests
     public void ClauAdminAmagaLoginIActivaMenu()
     {
         FormPrincipal principal = Proves.obrePrincipal("norvitor");
+        // La connexió és la que diu App.config.
+        Assert.Equal("immobiliaria_proves", FormPrincipal.baseDatos.getBaseDatos());
         Assert.False(Proves.login(principal).Visible);
         Assert.True(principal.menuStrip1.Enabled);
         principal.Close();

@@ -28,17 +28,17 @@ static class Proves
     }
 
     /// <summary>
-    /// Obre FormPrincipal (que obre el login), hi posa la base de les proves amb les dades donades
-    /// i entra amb la clau donada.
+    /// Posa les dades donades a la base de les proves, obre FormPrincipal (que s'hi connecta segons
+    /// App.config i obre el login) i entra amb la clau donada.
     /// </summary>
     public static FormPrincipal obrePrincipal(string clau, string dades = null)
     {
+        BD bd = baseNova();
+        bd.conecta();
+        if (dades != null) bd.modificacion(dades);
+        bd.desconecta();
         FormPrincipal principal = new FormPrincipal();
         principal.Show();
-        FormPrincipal.baseDatos.desconecta();
-        FormPrincipal.baseDatos = baseNova();
-        FormPrincipal.baseDatos.conecta();
-        if (dades != null) FormPrincipal.baseDatos.modificacion(dades);
         LoginControl.LoginControl control = (LoginControl.LoginControl)login(principal).Controls[0];
         control.Clau = clau;
         control.entrarButton.PerformClick();

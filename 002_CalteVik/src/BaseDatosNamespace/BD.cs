@@ -228,9 +228,9 @@ namespace BaseDatosNamespace
             command.Connection = this.getDataConnection();
             command.CommandText = instruccion;
 
-            // The cast needs ExecuteScalar to return a boxed long, as a COUNT(*) does. An int,
-            // decimal or null result throws here instead of being converted.
-            this.setScalar((long)command.ExecuteScalar());
+            // Un int o un decimal es converteix a long; un NULL (o cap fila) dona 0.
+            object valor = command.ExecuteScalar();
+            this.setScalar(valor == DBNull.Value ? 0 : Convert.ToInt64(valor));
 
             return this.getScalar();
         }//consulta scalar
@@ -289,8 +289,8 @@ namespace BaseDatosNamespace
             {
                 return 0;
             }
-            // Unlike the query methods, this does not close an open dataReader first, so running
-            // it while a reader is still open makes ExecuteNonQuery throw.
+            if (this.getDataReader() != null)//com les consultes, tanquem el dataReader obert per
+                this.getDataReader().Close();//que ExecuteNonQuery no faci conflicte amb ell.
             MySqlCommand command = new MySqlCommand();
             command.Connection = this.getDataConnection();
             command.CommandText = instruccion;
@@ -318,8 +318,8 @@ namespace BaseDatosNamespace
                 for (int i = 0; i < dataReader.FieldCount; ++i)
                 {
                     // Assigned, not appended, so each column adds exactly one bracketed value.
-                    // GetString throws on NULL columns.
-                    tuple = "[" + dataReader.GetString(i) + "]";
+                    // A NULL column gives "[]".
+                    tuple = "[" + (dataReader.IsDBNull(i) ? "" : dataReader.GetString(i)) + "]";
                     res += tuple;
                 }
                 res += "\n";

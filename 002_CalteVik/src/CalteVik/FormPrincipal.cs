@@ -1,4 +1,5 @@
 using System;
+using System.Configuration;
 using System.Windows.Forms;
 using BaseDatosNamespace;
 
@@ -27,7 +28,9 @@ namespace CalteVik
         {
             // The connection is opened before the login form exists so the login can query through
             // baseDatos. If conecta throws, the Load handler stops before the login form is shown.
-            baseDatos = new BaseDatosNamespace.BD("root", "", "localhost", "immobiliaria");
+            // Its account and server are read from the appSettings of CalteVik.exe.config (App.config).
+            baseDatos = new BaseDatosNamespace.BD(ConfigurationManager.AppSettings["usuari"], ConfigurationManager.AppSettings["clau"],
+                ConfigurationManager.AppSettings["servidor"], ConfigurationManager.AppSettings["baseDades"]);
             baseDatos.conecta();
 
             // The menu stays disabled until FormLogin enables it again after login, as FormGestio

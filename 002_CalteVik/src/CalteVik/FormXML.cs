@@ -41,8 +41,10 @@ namespace CalteVik
         /// <param name="e"></param>
         private void copiaSeleccionatButton_Click(object sender, EventArgs e)
         {
-            //Com a seleccionat copiem el que hi hagui a .SelectedText al Clipboard.
-            Clipboard.SetText(XMLtextBox.SelectedText);
+            //Com a seleccionat copiem el que hi hagui a .SelectedText al Clipboard, si n'hi ha:
+            //Clipboard.SetText no accepta un text buit.
+            if (XMLtextBox.SelectionLength > 0)
+                Clipboard.SetText(XMLtextBox.SelectedText);
         }
         /// <summary>
         /// Copia tot el text al clipboard
