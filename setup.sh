@@ -8,4 +8,4 @@ DEBIAN_FRONTEND=noninteractive apt-get install -y -qq mono-devel libmono-system-
     mariadb-server xvfb xauth > /dev/null
 mariadb-admin ping > /dev/null 2>&1 || service mariadb start
 mariadb -u root -e "ALTER USER root@localhost IDENTIFIED VIA mysql_native_password USING PASSWORD('') OR unix_socket"
-mariadb -u root < 002_CalteVik/immobiliaria.sql
+mariadb -u root < CalteVik/immobiliaria.sql
