@@ -57,7 +57,7 @@ public class FormGestioTests
     {
         Assert.Equal(new[] { "Empresa" }, mostra("nom", "entitatsToolStripMenuItem", "clientsToolStripMenuItem", "empresesToolStripMenuItem"));
         Assert.Equal(new[] { "Particular" }, mostra("nom", "entitatsToolStripMenuItem", "clientsToolStripMenuItem", "particularsToolStripMenuItem"));
-        Assert.Equal(new[] { "Ivan" }, mostra("nom", "entitatsToolStripMenuItem", "usuarisToolStripMenuItem", "inspectorsToolStripMenuItem"));
+        Assert.Equal(new[] { "Ivan" }, mostra("nom", "entitatsToolStripMenuItem", "personalToolStripMenuItem", "inspectorsToolStripMenuItem"));
         principal.Close();
     }
 
@@ -73,7 +73,7 @@ public class FormGestioTests
     [Fact]
     public void TancarTornaAActivarElMenu()
     {
-        Proves.clica(principal, "entitatsToolStripMenuItem", "usuarisToolStripMenuItem1");
+        Proves.clica(principal, "entitatsToolStripMenuItem", "comptesToolStripMenuItem");
         Assert.True(FormPrincipal.finestraOberta);
         Assert.False(principal.menuStrip1.Enabled);
         gestio().Close();

@@ -18,14 +18,14 @@ namespace CalteVik
             System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(FormPrincipal));
             this.menuStrip1 = new System.Windows.Forms.MenuStrip();
             this.entitatsToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
-            this.usuarisToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
-            this.venedorToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.personalToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.agentsToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.inspectorsToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.venedorsToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.clientsToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.empresesToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.particularsToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
-            this.usuarisToolStripMenuItem1 = new System.Windows.Forms.ToolStripMenuItem();
+            this.comptesToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.localsToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.immoblesToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.polivalentsToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
@@ -59,29 +59,29 @@ namespace CalteVik
             // entitatsToolStripMenuItem
             // 
             this.entitatsToolStripMenuItem.DropDownItems.AddRange(new System.Windows.Forms.ToolStripItem[] {
-            this.usuarisToolStripMenuItem,
+            this.personalToolStripMenuItem,
             this.clientsToolStripMenuItem,
-            this.usuarisToolStripMenuItem1});
+            this.comptesToolStripMenuItem});
             this.entitatsToolStripMenuItem.Name = "entitatsToolStripMenuItem";
             this.entitatsToolStripMenuItem.Size = new System.Drawing.Size(56, 20);
             this.entitatsToolStripMenuItem.Text = "Entitats";
             // 
-            // usuarisToolStripMenuItem
+            // personalToolStripMenuItem
             // 
-            this.usuarisToolStripMenuItem.DropDownItems.AddRange(new System.Windows.Forms.ToolStripItem[] {
-            this.venedorToolStripMenuItem,
+            this.personalToolStripMenuItem.DropDownItems.AddRange(new System.Windows.Forms.ToolStripItem[] {
+            this.agentsToolStripMenuItem,
             this.inspectorsToolStripMenuItem,
             this.venedorsToolStripMenuItem});
-            this.usuarisToolStripMenuItem.Name = "usuarisToolStripMenuItem";
-            this.usuarisToolStripMenuItem.Size = new System.Drawing.Size(127, 22);
-            this.usuarisToolStripMenuItem.Text = "&Personal";
+            this.personalToolStripMenuItem.Name = "personalToolStripMenuItem";
+            this.personalToolStripMenuItem.Size = new System.Drawing.Size(127, 22);
+            this.personalToolStripMenuItem.Text = "&Personal";
             // 
-            // venedorToolStripMenuItem
+            // agentsToolStripMenuItem
             // 
-            this.venedorToolStripMenuItem.Name = "venedorToolStripMenuItem";
-            this.venedorToolStripMenuItem.Size = new System.Drawing.Size(136, 22);
-            this.venedorToolStripMenuItem.Text = "&Agents";
-            this.venedorToolStripMenuItem.Click += new System.EventHandler(this.venedorToolStripMenuItem_Click);
+            this.agentsToolStripMenuItem.Name = "agentsToolStripMenuItem";
+            this.agentsToolStripMenuItem.Size = new System.Drawing.Size(136, 22);
+            this.agentsToolStripMenuItem.Text = "&Agents";
+            this.agentsToolStripMenuItem.Click += new System.EventHandler(this.agentsToolStripMenuItem_Click);
             // 
             // inspectorsToolStripMenuItem
             // 
@@ -120,12 +120,12 @@ namespace CalteVik
             this.particularsToolStripMenuItem.Text = "&Particulars";
             this.particularsToolStripMenuItem.Click += new System.EventHandler(this.particularsToolStripMenuItem_Click);
             // 
-            // usuarisToolStripMenuItem1
+            // comptesToolStripMenuItem
             // 
-            this.usuarisToolStripMenuItem1.Name = "usuarisToolStripMenuItem1";
-            this.usuarisToolStripMenuItem1.Size = new System.Drawing.Size(127, 22);
-            this.usuarisToolStripMenuItem1.Text = "&Comptes";
-            this.usuarisToolStripMenuItem1.Click += new System.EventHandler(this.usuarisToolStripMenuItem1_Click);
+            this.comptesToolStripMenuItem.Name = "comptesToolStripMenuItem";
+            this.comptesToolStripMenuItem.Size = new System.Drawing.Size(127, 22);
+            this.comptesToolStripMenuItem.Text = "&Comptes";
+            this.comptesToolStripMenuItem.Click += new System.EventHandler(this.comptesToolStripMenuItem_Click);
             // 
             // localsToolStripMenuItem
             // 
@@ -265,12 +265,12 @@ namespace CalteVik
         private System.Windows.Forms.ToolStripMenuItem entitatsToolStripMenuItem;
         private System.Windows.Forms.ToolStripMenuItem localsToolStripMenuItem;
         private System.Windows.Forms.ToolStripMenuItem contractesToolStripMenuItem;
-        private System.Windows.Forms.ToolStripMenuItem usuarisToolStripMenuItem;
-        private System.Windows.Forms.ToolStripMenuItem venedorToolStripMenuItem;
+        private System.Windows.Forms.ToolStripMenuItem personalToolStripMenuItem;
+        private System.Windows.Forms.ToolStripMenuItem agentsToolStripMenuItem;
         private System.Windows.Forms.ToolStripMenuItem inspectorsToolStripMenuItem;
         private System.Windows.Forms.ToolStripMenuItem venedorsToolStripMenuItem;
         private System.Windows.Forms.ToolStripMenuItem clientsToolStripMenuItem;
-        private System.Windows.Forms.ToolStripMenuItem usuarisToolStripMenuItem1;
+        private System.Windows.Forms.ToolStripMenuItem comptesToolStripMenuItem;
         private System.Windows.Forms.ToolStripMenuItem immoblesToolStripMenuItem;
         private System.Windows.Forms.ToolStripMenuItem polivalentsToolStripMenuItem;
         private System.Windows.Forms.ToolStripMenuItem oficinesToolStripMenuItem;

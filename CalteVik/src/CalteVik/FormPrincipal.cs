@@ -51,7 +51,7 @@ namespace CalteVik
             carregaFormGestio("tots");
         }
 
-        private void venedorToolStripMenuItem_Click(object sender, EventArgs e)
+        private void agentsToolStripMenuItem_Click(object sender, EventArgs e)
         {
             carregaFormGestio("agents");
         }
@@ -76,7 +76,7 @@ namespace CalteVik
             carregaFormGestio("clientsParticulars");
         }
 
-        private void usuarisToolStripMenuItem1_Click(object sender, EventArgs e)
+        private void comptesToolStripMenuItem_Click(object sender, EventArgs e)
         {
             carregaFormGestio("comptes");
         }
