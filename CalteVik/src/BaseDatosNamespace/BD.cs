@@ -149,7 +149,6 @@ namespace BaseDatosNamespace
         public Boolean conecta()
         {
             // Establim paràmetres de la connexió
-            bool res = true;
             // Reconnecting closes the old reader and connection first so the old connection is not
             // left open once its reference is replaced.
             if (this.getConectado())
@@ -158,17 +157,16 @@ namespace BaseDatosNamespace
             // would be read as the start of another setting. With an empty clave it ends in
             // "password=".
             this.setDataConnection(new MySqlConnection("datasource=" + this.host + ";database=" + this.baseDatos + ";uid=" + this.usuario + ";password=" + this.clave));
-            // Open throws if the server is unreachable; conectado then stays false and res is
-            // never returned as false.
+            // Open throws if the server is unreachable, leaving conectado false; conecta never
+            // returns false.
             this.getDataConnection().Open();
             this.conectado = true;
-            return res;//retornem si hem obert la connexió
+            return true;//retornem si hem obert la connexió
         }//conecta
 
 
         public Boolean desconecta()
         {
-            bool res = true;
             // Returns false when nothing was open, so calling it twice is harmless.
             if (!this.getConectado())
             {
@@ -180,7 +178,7 @@ namespace BaseDatosNamespace
             if (this.getDataConnection() != null)
                 this.getDataConnection().Close();
             this.conectado = false;
-            return res;
+            return true;
         }//desconecta
 
 
@@ -284,7 +282,6 @@ namespace BaseDatosNamespace
         //de files afectades per la modificació.
         public int modificacion(string instruccion)
         {
-            int nFilas = 0;
             if (!this.getConectado())
             {
                 return 0;
@@ -295,9 +292,7 @@ namespace BaseDatosNamespace
             command.Connection = this.getDataConnection();
             command.CommandText = instruccion;
 
-            nFilas = command.ExecuteNonQuery();
-
-            return nFilas;
+            return command.ExecuteNonQuery();
         }
 
 
@@ -309,18 +304,14 @@ namespace BaseDatosNamespace
         public string dataReaderToString(MySqlDataReader dataReader)
         {
             string res = "";
-            string tuple;
             // A null reader gives an empty string; the reader is consumed and cannot be read
             // again.
             while (dataReader != null && dataReader.Read())
             {
-                tuple = "";
                 for (int i = 0; i < dataReader.FieldCount; ++i)
                 {
-                    // Assigned, not appended, so each column adds exactly one bracketed value.
                     // A NULL column gives "[]".
-                    tuple = "[" + (dataReader.IsDBNull(i) ? "" : dataReader.GetString(i)) + "]";
-                    res += tuple;
+                    res += "[" + (dataReader.IsDBNull(i) ? "" : dataReader.GetString(i)) + "]";
                 }
                 res += "\n";
             }

@@ -35,8 +35,7 @@ namespace CalteVik
                 "SELECT * FROM comptes WHERE nom LIKE 'admin' AND clau = '" + MySqlHelper.EscapeString(clau ?? "") + "'");
             if (result != null)
             {
-                bool hiHa = result.Read();
-                if (hiHa)
+                if (result.Read())
                 {
                     this.Hide();//només el podem amagar amagar.
                     ((FormPrincipal)MdiParent).menuStrip1.Enabled = true; //activem el menú de la finestra pare.
